@@ -15,6 +15,7 @@ namespace LormeNex.Tests
                 Settings.Default.Save();
                 Settings.Default.Reload();
                 Assert.Equal(!original, Settings.Default.bDeletePerm);
+                Assert.Equal("http://www.updates.example/update.xml", Settings.Default.strUpdateURL);
             }
             finally
             {
